@@ -1,0 +1,25 @@
+using System;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using WindowsFormsAnalyse;
+namespace AppLauncher
+{
+	internal static class Program
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[STAThread]
+		private static void Main(string[] args)
+		{
+			Process process;
+			if ((process = SingleInstanceGuard.GetRunningInstance()) == null)
+			{
+				Application.EnableVisualStyles();
+				Application.SetCompatibleTextRenderingDefault(false);
+				Application.Run(new FormMainWindow(args));
+				return;
+			}
+			SingleInstanceGuard.ActivateRunningInstance(process);
+		}
+	}
+}

@@ -1,0 +1,292 @@
+using System;
+using System.Data;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using ProcessMemory;
+using Sunisoft.IrisSkin;
+namespace WindowsFormsAnalyse
+{
+	public class ControlClass
+	{
+		private static ControlClass instance;
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static ControlClass GetInstance()
+		{
+			if (instance == null)
+			{
+				instance = new ControlClass();
+			}
+			return instance;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetSystemDateTime()
+		{
+			ModelClass.GetInstance().StringSystemDateTime = string.Format(MemoryAccess.DecryptString(6428), Command.GetFullYearName(), Command.GetLunarCalendar(), Command.GetWeekDay());
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetSelectAttentionDetail(string stringId)
+		{
+			string commandText = string.Format(MemoryAccess.DecryptString(6466), stringId);
+			ModelClass.GetInstance().CurrentDataRowView = SQLiteHelper.ExecuteDataRow(commandText);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void DeleteCurrentAttentionDetail(string stringId)
+		{
+			string commandText = string.Format(MemoryAccess.DecryptString(6770), stringId);
+			try
+			{
+				SQLiteHelper.ExecuteNonQuery(commandText);
+				ModelClass.GetInstance().IsDeleteSuccess = true;
+			}
+			catch
+			{
+				ModelClass.GetInstance().IsDeleteSuccess = false;
+			}
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void ClearAttentionDetail()
+		{
+			string commandText = MemoryAccess.DecryptString(6846);
+			try
+			{
+				SQLiteHelper.ExecuteNonQuery(commandText);
+				ModelClass.GetInstance().IsDeleteSuccess = true;
+			}
+			catch
+			{
+				ModelClass.GetInstance().IsDeleteSuccess = false;
+			}
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void LoadAllProductDetail()
+		{
+			LoadAllProductDetail("");
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void LoadAllProductDetail(string stringTypeName)
+		{
+			string text = MemoryAccess.DecryptString(6896);
+			if (stringTypeName.Trim() != "")
+			{
+				text += string.Format(MemoryAccess.DecryptString(6992), stringTypeName);
+			}
+			ModelClass.GetInstance().ResultListTable = SQLiteHelper.ExecuteDataset(text).Tables[0];
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void LoadAllProductTypeDetail()
+		{
+			string commandText = MemoryAccess.DecryptString(7052);
+			ModelClass.GetInstance().ResultListTable = SQLiteHelper.ExecuteDataset(commandText).Tables[0];
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void DeleteCurrentAnalyseDetail(string stringId)
+		{
+			string commandText = string.Format(MemoryAccess.DecryptString(7156), stringId);
+			try
+			{
+				SQLiteHelper.ExecuteNonQuery(commandText);
+				ModelClass.GetInstance().IsDeleteSuccess = true;
+			}
+			catch
+			{
+				ModelClass.GetInstance().IsDeleteSuccess = false;
+			}
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetSelectAnalyseDetail(string stringId)
+		{
+			string commandText = string.Format(MemoryAccess.DecryptString(7236), stringId);
+			ModelClass.GetInstance().CurrentDataRowView = SQLiteHelper.ExecuteDataRow(commandText);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void ClearAnalyseDetail()
+		{
+			ClearAnalyseDetail("", "");
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void ClearAnalyseDetail(string stringTypeName)
+		{
+			ClearAnalyseDetail(stringTypeName, "");
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void ClearAnalyseDetail(string stringTypeName, string stringName)
+		{
+			string text = MemoryAccess.DecryptString(7586);
+			if (stringTypeName.Trim() != "")
+			{
+				text += string.Format(MemoryAccess.DecryptString(7660), stringTypeName);
+			}
+			if (stringName.Trim() != "")
+			{
+				text += string.Format(MemoryAccess.DecryptString(7716), stringName);
+			}
+			try
+			{
+				SQLiteHelper.ExecuteNonQuery(text);
+				ModelClass.GetInstance().IsDeleteSuccess = true;
+			}
+			catch
+			{
+				ModelClass.GetInstance().IsDeleteSuccess = false;
+			}
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetAnalyseInfoDetail()
+		{
+			string commandText = string.Format(MemoryAccess.DecryptString(7764), ModelClass.GetInstance().StringSearchCondition);
+			ModelClass.GetInstance().ResultTable = SQLiteHelper.ExecuteDataset(commandText).Tables[0];
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void LoadCurrentSettingDetail()
+		{
+			string commandText = MemoryAccess.DecryptString(8096);
+			ModelClass.GetInstance().CurrentDataRowView = SQLiteHelper.ExecuteDataRow(commandText);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetSelectSystemSkinDetail()
+		{
+			string commandText = MemoryAccess.DecryptString(8224);
+			DataTable dataTable = SQLiteHelper.ExecuteDataset(commandText).Tables[0];
+			if (dataTable.Rows.Count > 0)
+			{
+				ModelClass.GetInstance().SystemSkinIndex = int.Parse(dataTable.Rows[0][MemoryAccess.DecryptString(8286)].ToString());
+			}
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetCurrentSystemSkinDetail()
+		{
+			string commandText = string.Format(MemoryAccess.DecryptString(8302), ModelClass.GetInstance().SystemSkinIndex);
+			SQLiteHelper.ExecuteNonQuery(commandText);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetSystemSkinDetail()
+		{
+			string stringSkinPath = "";
+			if (ModelClass.GetInstance().SystemSkinIndex == 0)
+			{
+				stringSkinPath = "";
+			}
+			else
+			{
+				string skinPathFormat = System.Windows.Forms.Application.StartupPath + MemoryAccess.DecryptString(8370);
+				switch (ModelClass.GetInstance().SystemSkinIndex)
+				{
+				case 1:
+					stringSkinPath = string.Format(skinPathFormat, MemoryAccess.DecryptString(8402));
+					break;
+				case 2:
+					stringSkinPath = string.Format(skinPathFormat, MemoryAccess.DecryptString(8426));
+					break;
+				case 3:
+					stringSkinPath = string.Format(skinPathFormat, MemoryAccess.DecryptString(8440));
+					break;
+				case 4:
+					stringSkinPath = string.Format(skinPathFormat, MemoryAccess.DecryptString(8454));
+					break;
+				case 5:
+					stringSkinPath = string.Format(skinPathFormat, MemoryAccess.DecryptString(8474));
+					break;
+				case 6:
+					stringSkinPath = string.Format(skinPathFormat, MemoryAccess.DecryptString(8494));
+					break;
+				case 7:
+					stringSkinPath = string.Format(skinPathFormat, MemoryAccess.DecryptString(8504));
+					break;
+				default:
+					stringSkinPath = "";
+					break;
+				}
+			}
+			ModelClass.GetInstance().StringSkinPath = stringSkinPath;
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetCurrentFormSkinDetail(Form currentForm, bool removeValue)
+		{
+			SkinEngine skinEngine = new SkinEngine();
+			skinEngine.SkinFile = ModelClass.GetInstance().StringSkinPath;
+			if (ModelClass.GetInstance().StringSkinPath.Trim() != "")
+			{
+				if (removeValue)
+				{
+					skinEngine.RemoveForm(currentForm, true);
+				}
+				skinEngine.AddForm(currentForm);
+				return;
+			}
+			skinEngine.RemoveForm(currentForm, true);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetCurrentFormSkinDetail(Form currentForm)
+		{
+			SetCurrentFormSkinDetail(currentForm, false);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void CreateRegisterTableDetail()
+		{
+			string commandText = string.Format(MemoryAccess.DecryptString(8516));
+			SQLiteHelper.ExecuteNonQuery(commandText);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SetRegisterTableDetail()
+		{
+			string commandText = MemoryAccess.DecryptString(8820);
+			ModelClass.GetInstance().ResultDataTable = SQLiteHelper.ExecuteDataset(commandText).Tables[0];
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void UpdateRegisterSerialNumberDetail(string stringSerialNumber)
+		{
+			int num = 3;
+			DateTime dateTime = DateTime.Now;
+			if (stringSerialNumber.Trim() != "")
+			{
+				string key = stringSerialNumber.Substring(stringSerialNumber.Length - 3, 1);
+				if (key == MemoryAccess.DecryptString(8974))
+				{
+					num = 0;
+					dateTime = DateTime.Now.AddYears(1);
+				}
+				else if (key == MemoryAccess.DecryptString(8980))
+				{
+					num = 1;
+					dateTime = DateTime.Now.AddYears(1);
+				}
+				else if (key == MemoryAccess.DecryptString(8986))
+				{
+					num = 2;
+					dateTime = DateTime.Now.AddMonths(6);
+				}
+				else if (key == MemoryAccess.DecryptString(8992))
+				{
+					num = 3;
+					dateTime = DateTime.Now.AddMonths(3);
+				}
+			}
+			string commandText = string.Format(MemoryAccess.DecryptString(8998), stringSerialNumber, num, dateTime.ToString(MemoryAccess.DecryptString(9142)));
+			SQLiteHelper.ExecuteNonQuery(commandText);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void SubmitRegisterTableDetail()
+		{
+			string commandText = string.Format(MemoryAccess.DecryptString(9166), DateTime.Now.ToString(MemoryAccess.DecryptString(9358)), DateTime.Now.AddDays(90.0).ToString(MemoryAccess.DecryptString(9382)));
+			SQLiteHelper.ExecuteNonQuery(commandText);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void UpdateRegisterTableDetail(int intDayUse)
+		{
+			string commandText = string.Format(MemoryAccess.DecryptString(9406), DateTime.Now.ToString(MemoryAccess.DecryptString(9580)), intDayUse, DateTime.Now.AddDays((double)intDayUse).ToString(MemoryAccess.DecryptString(9604)));
+			SQLiteHelper.ExecuteNonQuery(commandText);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void UpdateRegisterTableDetail(string stringDateTimeLast, int intDayUse)
+		{
+			string commandText = string.Format(MemoryAccess.DecryptString(9628), stringDateTimeLast, intDayUse);
+			SQLiteHelper.ExecuteNonQuery(commandText);
+		}
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void UpdateRegisterLastDateTimeDetail(string stringDateTimeLast)
+		{
+			string commandText = string.Format(MemoryAccess.DecryptString(9728), stringDateTimeLast);
+			SQLiteHelper.ExecuteNonQuery(commandText);
+		}
+	}
+}
