@@ -68,7 +68,7 @@ namespace WindowsFormsAnalyse
 			string text = MemoryAccess.DecryptString(6896);
 			if (stringTypeName.Trim() != "")
 			{
-				text += string.Format(MemoryAccess.DecryptString(6992), stringTypeName);
+				text += string.Format(MemoryAccess.DecryptString(6992), stringTypeName.Replace("'", "''"));
 			}
 			ModelClass.GetInstance().ResultListTable = SQLiteHelper.ExecuteDataset(text).Tables[0];
 		}
@@ -114,11 +114,11 @@ namespace WindowsFormsAnalyse
 			string text = MemoryAccess.DecryptString(7586);
 			if (stringTypeName.Trim() != "")
 			{
-				text += string.Format(MemoryAccess.DecryptString(7660), stringTypeName);
+				text += string.Format(MemoryAccess.DecryptString(7660), stringTypeName.Replace("'", "''"));
 			}
 			if (stringName.Trim() != "")
 			{
-				text += string.Format(MemoryAccess.DecryptString(7716), stringName);
+				text += string.Format(MemoryAccess.DecryptString(7716), stringName.Replace("'", "''"));
 			}
 			try
 			{

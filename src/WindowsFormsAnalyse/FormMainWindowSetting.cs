@@ -130,6 +130,7 @@ namespace WindowsFormsAnalyse
                     MessageBox.Show("从注册表删除时候失败！", "注册表操作提示", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
+            runKey.Close();
         }
 
         bool IsAutoRunEnabled()
@@ -139,16 +140,17 @@ namespace WindowsFormsAnalyse
             //如果开机启动项没有找到，返回false；
             //如果找到，则返回true。
             RegistryKey localMachine = Registry.LocalMachine;
-            // The key is opened writable even for reading, so this check needs the same rights as
-            // writing.
-            RegistryKey runKey = localMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
-            if (runKey.GetValue(autoRunValueName) == null)
+            // 只读打开启动项，没有管理员权限也能读取
+            using (RegistryKey runKey = localMachine.OpenSubKey("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", false))
             {
-                return false;
-            }
-            else
-            {
-                return true;
+                if (runKey.GetValue(autoRunValueName) == null)
+                {
+                    return false;
+                }
+                else
+                {
+                    return true;
+                }
             }
             #endregion
         }
