@@ -110,7 +110,6 @@ namespace WindowsFormsAnalyse
                     // read as one command.
                     runKey.SetValue(autoRunValueName, string.Format("\"{0}\"", exePath));
                     localMachine.Close();
-                    runKey.Close();
                 }
                 catch
                 {
