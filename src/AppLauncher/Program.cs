@@ -1,13 +1,11 @@
 using System;
 using System.Diagnostics;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using WindowsFormsAnalyse;
 namespace AppLauncher
 {
 	internal static class Program
 	{
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		[STAThread]
 		private static void Main(string[] args)
 		{

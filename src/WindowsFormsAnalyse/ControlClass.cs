@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 using ProcessMemory;
 using Sunisoft.IrisSkin;
@@ -9,7 +8,6 @@ namespace WindowsFormsAnalyse
 	public class ControlClass
 	{
 		private static ControlClass instance;
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static ControlClass GetInstance()
 		{
 			if (instance == null)
@@ -18,18 +16,15 @@ namespace WindowsFormsAnalyse
 			}
 			return instance;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetSystemDateTime()
 		{
 			ModelClass.GetInstance().StringSystemDateTime = string.Format(MemoryAccess.DecryptString(6428), Command.GetFullYearName(), Command.GetLunarCalendar(), Command.GetWeekDay());
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetSelectAttentionDetail(string stringId)
 		{
 			string commandText = string.Format(MemoryAccess.DecryptString(6466), stringId);
 			ModelClass.GetInstance().CurrentDataRowView = SQLiteHelper.ExecuteDataRow(commandText);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void DeleteCurrentAttentionDetail(string stringId)
 		{
 			string commandText = string.Format(MemoryAccess.DecryptString(6770), stringId);
@@ -43,7 +38,6 @@ namespace WindowsFormsAnalyse
 				ModelClass.GetInstance().IsDeleteSuccess = false;
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void ClearAttentionDetail()
 		{
 			string commandText = MemoryAccess.DecryptString(6846);
@@ -57,12 +51,10 @@ namespace WindowsFormsAnalyse
 				ModelClass.GetInstance().IsDeleteSuccess = false;
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void LoadAllProductDetail()
 		{
 			LoadAllProductDetail("");
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void LoadAllProductDetail(string stringTypeName)
 		{
 			string text = MemoryAccess.DecryptString(6896);
@@ -72,13 +64,11 @@ namespace WindowsFormsAnalyse
 			}
 			ModelClass.GetInstance().ResultListTable = SQLiteHelper.ExecuteDataset(text).Tables[0];
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void LoadAllProductTypeDetail()
 		{
 			string commandText = MemoryAccess.DecryptString(7052);
 			ModelClass.GetInstance().ResultListTable = SQLiteHelper.ExecuteDataset(commandText).Tables[0];
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void DeleteCurrentAnalyseDetail(string stringId)
 		{
 			string commandText = string.Format(MemoryAccess.DecryptString(7156), stringId);
@@ -92,23 +82,19 @@ namespace WindowsFormsAnalyse
 				ModelClass.GetInstance().IsDeleteSuccess = false;
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetSelectAnalyseDetail(string stringId)
 		{
 			string commandText = string.Format(MemoryAccess.DecryptString(7236), stringId);
 			ModelClass.GetInstance().CurrentDataRowView = SQLiteHelper.ExecuteDataRow(commandText);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void ClearAnalyseDetail()
 		{
 			ClearAnalyseDetail("", "");
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void ClearAnalyseDetail(string stringTypeName)
 		{
 			ClearAnalyseDetail(stringTypeName, "");
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void ClearAnalyseDetail(string stringTypeName, string stringName)
 		{
 			string text = MemoryAccess.DecryptString(7586);
@@ -130,19 +116,16 @@ namespace WindowsFormsAnalyse
 				ModelClass.GetInstance().IsDeleteSuccess = false;
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetAnalyseInfoDetail()
 		{
 			string commandText = string.Format(MemoryAccess.DecryptString(7764), ModelClass.GetInstance().StringSearchCondition);
 			ModelClass.GetInstance().ResultTable = SQLiteHelper.ExecuteDataset(commandText).Tables[0];
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void LoadCurrentSettingDetail()
 		{
 			string commandText = MemoryAccess.DecryptString(8096);
 			ModelClass.GetInstance().CurrentDataRowView = SQLiteHelper.ExecuteDataRow(commandText);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetSelectSystemSkinDetail()
 		{
 			string commandText = MemoryAccess.DecryptString(8224);
@@ -152,13 +135,11 @@ namespace WindowsFormsAnalyse
 				ModelClass.GetInstance().SystemSkinIndex = int.Parse(dataTable.Rows[0][MemoryAccess.DecryptString(8286)].ToString());
 			}
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetCurrentSystemSkinDetail()
 		{
 			string commandText = string.Format(MemoryAccess.DecryptString(8302), ModelClass.GetInstance().SystemSkinIndex);
 			SQLiteHelper.ExecuteNonQuery(commandText);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetSystemSkinDetail()
 		{
 			string stringSkinPath = "";
@@ -199,7 +180,6 @@ namespace WindowsFormsAnalyse
 			}
 			ModelClass.GetInstance().StringSkinPath = stringSkinPath;
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetCurrentFormSkinDetail(Form currentForm, bool removeValue)
 		{
 			SkinEngine skinEngine = new SkinEngine();
@@ -215,24 +195,20 @@ namespace WindowsFormsAnalyse
 			}
 			skinEngine.RemoveForm(currentForm, true);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetCurrentFormSkinDetail(Form currentForm)
 		{
 			SetCurrentFormSkinDetail(currentForm, false);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void CreateRegisterTableDetail()
 		{
 			string commandText = string.Format(MemoryAccess.DecryptString(8516));
 			SQLiteHelper.ExecuteNonQuery(commandText);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SetRegisterTableDetail()
 		{
 			string commandText = MemoryAccess.DecryptString(8820);
 			ModelClass.GetInstance().ResultDataTable = SQLiteHelper.ExecuteDataset(commandText).Tables[0];
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void UpdateRegisterSerialNumberDetail(string stringSerialNumber)
 		{
 			int num = 3;
@@ -264,25 +240,21 @@ namespace WindowsFormsAnalyse
 			string commandText = string.Format(MemoryAccess.DecryptString(8998), stringSerialNumber, num, dateTime.ToString(MemoryAccess.DecryptString(9142)));
 			SQLiteHelper.ExecuteNonQuery(commandText);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SubmitRegisterTableDetail()
 		{
 			string commandText = string.Format(MemoryAccess.DecryptString(9166), DateTime.Now.ToString(MemoryAccess.DecryptString(9358)), DateTime.Now.AddDays(90.0).ToString(MemoryAccess.DecryptString(9382)));
 			SQLiteHelper.ExecuteNonQuery(commandText);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void UpdateRegisterTableDetail(int intDayUse)
 		{
 			string commandText = string.Format(MemoryAccess.DecryptString(9406), DateTime.Now.ToString(MemoryAccess.DecryptString(9580)), intDayUse, DateTime.Now.AddDays((double)intDayUse).ToString(MemoryAccess.DecryptString(9604)));
 			SQLiteHelper.ExecuteNonQuery(commandText);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void UpdateRegisterTableDetail(string stringDateTimeLast, int intDayUse)
 		{
 			string commandText = string.Format(MemoryAccess.DecryptString(9628), stringDateTimeLast, intDayUse);
 			SQLiteHelper.ExecuteNonQuery(commandText);
 		}
-		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void UpdateRegisterLastDateTimeDetail(string stringDateTimeLast)
 		{
 			string commandText = string.Format(MemoryAccess.DecryptString(9728), stringDateTimeLast);

@@ -4,7 +4,6 @@ namespace WindowsFormsAnalyse
     using System.ComponentModel;
     using System.Data;
     using System.Drawing;
-    using System.Runtime.CompilerServices;
     using System.Windows.Forms;
     using ProcessMemory;
 
@@ -45,7 +44,6 @@ namespace WindowsFormsAnalyse
         /// <summary>
         /// Disposes the designer component container together with the form.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         protected override void Dispose(bool disposing)
         {
             if (disposing && (this.components != null))
@@ -60,7 +58,6 @@ namespace WindowsFormsAnalyse
         /// {0x5f5e0ff,0,0,0}, which is 99,999,999. The lowest allowed value therefore stays at the
         /// default of 0.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeComponent()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(FormMainWindowDetail));
@@ -341,7 +338,6 @@ namespace WindowsFormsAnalyse
             base.PerformLayout();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         public FormMainWindowDetail()
         {
             // Order matters: the combo lists must be bound before LoadCurrentRecord sets their
@@ -351,7 +347,6 @@ namespace WindowsFormsAnalyse
             this.LoadCurrentRecord();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void InitializeForm()
         {
             ControlClass.GetInstance().SetCurrentFormSkinDetail(this);
@@ -360,7 +355,6 @@ namespace WindowsFormsAnalyse
             this.LoadProductTypes();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadProducts()
         {
             ControlClass.GetInstance().LoadAllProductDetail();
@@ -375,7 +369,6 @@ namespace WindowsFormsAnalyse
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadProductTypes()
         {
             ControlClass.GetInstance().LoadAllProductTypeDetail();
@@ -388,7 +381,6 @@ namespace WindowsFormsAnalyse
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void LoadCurrentRecord()
         {
             // With no current row the form stays blank and saving inserts a new record.
@@ -417,13 +409,11 @@ namespace WindowsFormsAnalyse
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void buttonCancel_Click(object sender, EventArgs e)
         {
             base.Close();
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void buttonSave_Click(object sender, EventArgs e)
         {
             this.ValidateAndSave(0);
@@ -434,7 +424,6 @@ namespace WindowsFormsAnalyse
         /// product type, then the first info field. Whitespace-only text counts as empty. The date
         /// is not checked here because the picker always holds a value.
         /// </summary>
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void ValidateAndSave(int mode)
         {
             if (this.comboBoxProduct.Text.Trim() == "")
@@ -464,7 +453,6 @@ namespace WindowsFormsAnalyse
             return (value == null) ? "" : value.Replace("'", "''");
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void SaveRecord(int mode)
         {
             string format = null;
@@ -517,7 +505,6 @@ namespace WindowsFormsAnalyse
             }
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void ResetForm()
         {
             // InitializeForm already reloads both combo lists and reapplies the preselected
@@ -540,7 +527,6 @@ namespace WindowsFormsAnalyse
             this.textBoxRemark.Text = "";
         }
 
-        [MethodImpl(MethodImplOptions.NoInlining)]
         private void buttonSaveAndNew_Click(object sender, EventArgs e)
         {
             this.ValidateAndSave(1);
