@@ -54,9 +54,8 @@ namespace WindowsFormsAnalyse
         }
 
         /// <summary>
-        /// Each price box allows two decimal places and a Maximum built from bits
-        /// {0x5f5e0ff,0,0,0}, which is 99,999,999. The lowest allowed value therefore stays at the
-        /// default of 0.
+        /// Each price box allows two decimal places and a Maximum of 99,999,999. The lowest allowed
+        /// value therefore stays at the default of 0.
         /// </summary>
         private void InitializeComponent()
         {
@@ -103,28 +102,28 @@ namespace WindowsFormsAnalyse
             this.labelProduct.Text = MemoryAccess.DecryptString(3598);
             this.labelPrice3.AutoSize = true;
             this.labelPrice3.Font = new Font(MemoryAccess.DecryptString(3612), 10f, FontStyle.Regular, GraphicsUnit.Point, 134);
-            this.labelPrice3.Location = new Point(7, 0x5d);
+            this.labelPrice3.Location = new Point(7, 93);
             this.labelPrice3.Name = MemoryAccess.DecryptString(3624);
             this.labelPrice3.Size = new Size(68, 20);
             this.labelPrice3.TabIndex = 0;
             this.labelPrice3.Text = MemoryAccess.DecryptString(3640);
             this.labelRemark.AutoSize = true;
             this.labelRemark.Font = new Font(MemoryAccess.DecryptString(3654), 10f, FontStyle.Regular, GraphicsUnit.Point, 134);
-            this.labelRemark.Location = new Point(7, 0x121);
+            this.labelRemark.Location = new Point(7, 289);
             this.labelRemark.Name = MemoryAccess.DecryptString(3666);
             this.labelRemark.Size = new Size(68, 20);
             this.labelRemark.TabIndex = 0;
             this.labelRemark.Text = MemoryAccess.DecryptString(3682);
             this.textBoxRemark.Font = new Font(MemoryAccess.DecryptString(3696), 10f, FontStyle.Regular, GraphicsUnit.Point, 134);
-            this.textBoxRemark.Location = new Point(0x66, 290);
+            this.textBoxRemark.Location = new Point(102, 290);
             this.textBoxRemark.Multiline = true;
             this.textBoxRemark.Name = MemoryAccess.DecryptString(3708);
-            this.textBoxRemark.Size = new Size(680, 0xe0);
+            this.textBoxRemark.Size = new Size(680, 224);
             this.textBoxRemark.TabIndex = 10;
             this.buttonSave.Font = new Font(MemoryAccess.DecryptString(3738), 10f, FontStyle.Regular, GraphicsUnit.Point, 134);
-            this.buttonSave.Location = new Point(0x1a2, 0x212);
+            this.buttonSave.Location = new Point(418, 530);
             this.buttonSave.Name = MemoryAccess.DecryptString(3750);
-            this.buttonSave.Size = new Size(0x48, 0x1e);
+            this.buttonSave.Size = new Size(72, 30);
             this.buttonSave.TabIndex = 12;
             this.buttonSave.Text = MemoryAccess.DecryptString(3778);
             this.buttonSave.UseVisualStyleBackColor = true;
@@ -133,13 +132,13 @@ namespace WindowsFormsAnalyse
             this.buttonCancel.Font = new Font(MemoryAccess.DecryptString(3796), 10f, FontStyle.Regular, GraphicsUnit.Point, 134);
             this.buttonCancel.Location = new Point(506, 530);
             this.buttonCancel.Name = MemoryAccess.DecryptString(3808);
-            this.buttonCancel.Size = new Size(0x48, 0x1e);
+            this.buttonCancel.Size = new Size(72, 30);
             this.buttonCancel.TabIndex = 13;
             this.buttonCancel.Text = MemoryAccess.DecryptString(3834);
             this.buttonCancel.UseVisualStyleBackColor = true;
             this.buttonCancel.Click += new EventHandler(this.buttonCancel_Click);
             this.buttonSaveAndNew.Font = new Font(MemoryAccess.DecryptString(3852), 10f, FontStyle.Regular, GraphicsUnit.Point, 134);
-            this.buttonSaveAndNew.Location = new Point(0xf2, 0x212);
+            this.buttonSaveAndNew.Location = new Point(242, 530);
             this.buttonSaveAndNew.Name = MemoryAccess.DecryptString(3864);
             this.buttonSaveAndNew.Size = new Size(160, 30);
             this.buttonSaveAndNew.TabIndex = 11;
@@ -148,71 +147,71 @@ namespace WindowsFormsAnalyse
             this.buttonSaveAndNew.Click += new EventHandler(this.buttonSaveAndNew_Click);
             this.labelPrice1.AutoSize = true;
             this.labelPrice1.Font = new Font(MemoryAccess.DecryptString(3922), 10f, FontStyle.Regular, GraphicsUnit.Point, 134);
-            this.labelPrice1.Location = new Point(7, 0x25);
+            this.labelPrice1.Location = new Point(7, 37);
             this.labelPrice1.Name = MemoryAccess.DecryptString(3934);
             this.labelPrice1.Size = new Size(68, 20);
             this.labelPrice1.TabIndex = 0;
             this.labelPrice1.Text = MemoryAccess.DecryptString(3950);
             this.textBoxInfo1.Font = new Font(MemoryAccess.DecryptString(3964), 10f, FontStyle.Regular, GraphicsUnit.Point, 134);
-            this.textBoxInfo1.Location = new Point(0x66, 0xaf);
+            this.textBoxInfo1.Location = new Point(102, 175);
             this.textBoxInfo1.Name = MemoryAccess.DecryptString(3976);
-            this.textBoxInfo1.Size = new Size(240, 0x19);
+            this.textBoxInfo1.Size = new Size(240, 25);
             this.textBoxInfo1.TabIndex = 6;
             this.labelInfo2.AutoSize = true;
             this.labelInfo2.Font = new Font(MemoryAccess.DecryptString(4016), 10f, FontStyle.Regular, GraphicsUnit.Point, 134);
-            this.labelInfo2.Location = new Point(7, 0xcd);
+            this.labelInfo2.Location = new Point(7, 205);
             this.labelInfo2.Name = MemoryAccess.DecryptString(4028);
-            this.labelInfo2.Size = new Size(0x3e, 20);
+            this.labelInfo2.Size = new Size(62, 20);
             this.labelInfo2.TabIndex = 0;
             this.labelInfo2.Text = MemoryAccess.DecryptString(4044);
             this.labelInfo1.AutoSize = true;
             this.labelInfo1.Font = new Font(MemoryAccess.DecryptString(4060), 10f, FontStyle.Regular, GraphicsUnit.Point, 134);
-            this.labelInfo1.Location = new Point(7, 0xb1);
+            this.labelInfo1.Location = new Point(7, 177);
             this.labelInfo1.Name = MemoryAccess.DecryptString(4072);
             this.labelInfo1.Size = new Size(68, 20);
             this.labelInfo1.TabIndex = 0;
             this.labelInfo1.Text = MemoryAccess.DecryptString(4088);
             this.labelInfo3.AutoSize = true;
             this.labelInfo3.Font = new Font(MemoryAccess.DecryptString(4102), 10f, FontStyle.Regular, GraphicsUnit.Point, 134);
-            this.labelInfo3.Location = new Point(7, 0xe9);
+            this.labelInfo3.Location = new Point(7, 233);
             this.labelInfo3.Name = MemoryAccess.DecryptString(4114);
             this.labelInfo3.Size = new Size(68, 20);
             this.labelInfo3.TabIndex = 0;
             this.labelInfo3.Text = MemoryAccess.DecryptString(4130);
             this.textBoxInfo2.Font = new Font(MemoryAccess.DecryptString(4144), 10f, FontStyle.Regular, GraphicsUnit.Point, 134);
-            this.textBoxInfo2.Location = new Point(0x66, 0xcb);
+            this.textBoxInfo2.Location = new Point(102, 203);
             this.textBoxInfo2.Name = MemoryAccess.DecryptString(4156);
-            this.textBoxInfo2.Size = new Size(240, 0x19);
+            this.textBoxInfo2.Size = new Size(240, 25);
             this.textBoxInfo2.TabIndex = 7;
             this.textBoxInfo3.Font = new Font(MemoryAccess.DecryptString(4188), 10f, FontStyle.Regular, GraphicsUnit.Point, 134);
-            this.textBoxInfo3.Location = new Point(0x66, 0xe7);
+            this.textBoxInfo3.Location = new Point(102, 231);
             this.textBoxInfo3.Name = MemoryAccess.DecryptString(4200);
-            this.textBoxInfo3.Size = new Size(240, 0x19);
+            this.textBoxInfo3.Size = new Size(240, 25);
             this.textBoxInfo3.TabIndex = 8;
             this.labelDate.AutoSize = true;
             this.labelDate.Font = new Font(MemoryAccess.DecryptString(4236), 10f, FontStyle.Regular, GraphicsUnit.Point, 134);
-            this.labelDate.Location = new Point(7, 0x95);
+            this.labelDate.Location = new Point(7, 149);
             this.labelDate.Name = MemoryAccess.DecryptString(4248);
             this.labelDate.Size = new Size(68, 20);
             this.labelDate.TabIndex = 0;
             this.labelDate.Text = MemoryAccess.DecryptString(4264);
             this.dateTimePickerDate.CustomFormat = MemoryAccess.DecryptString(4278);
             this.dateTimePickerDate.Format = DateTimePickerFormat.Custom;
-            this.dateTimePickerDate.Location = new Point(0x66, 0x95);
+            this.dateTimePickerDate.Location = new Point(102, 149);
             this.dateTimePickerDate.Name = MemoryAccess.DecryptString(4302);
-            this.dateTimePickerDate.Size = new Size(240, 0x15);
+            this.dateTimePickerDate.Size = new Size(240, 21);
             this.dateTimePickerDate.TabIndex = 5;
             this.numericPrice1.DecimalPlaces = 2;
-            this.numericPrice1.Location = new Point(0x66, 0x25);
-            this.numericPrice1.Maximum = new decimal(new int[] { 0x5f5e0ff, 0, 0, 0 });
+            this.numericPrice1.Location = new Point(102, 37);
+            this.numericPrice1.Maximum = new decimal(new int[] { 99999999, 0, 0, 0 });
             this.numericPrice1.Name = MemoryAccess.DecryptString(4342);
-            this.numericPrice1.Size = new Size(240, 0x15);
+            this.numericPrice1.Size = new Size(240, 21);
             this.numericPrice1.TabIndex = 1;
             this.numericPrice3.DecimalPlaces = 2;
-            this.numericPrice3.Location = new Point(0x66, 0x5d);
-            this.numericPrice3.Maximum = new decimal(new int[] { 0x5f5e0ff, 0, 0, 0 });
+            this.numericPrice3.Location = new Point(102, 93);
+            this.numericPrice3.Maximum = new decimal(new int[] { 99999999, 0, 0, 0 });
             this.numericPrice3.Name = MemoryAccess.DecryptString(4370);
-            this.numericPrice3.Size = new Size(240, 0x15);
+            this.numericPrice3.Size = new Size(240, 21);
             this.numericPrice3.TabIndex = 3;
             this.labelProductRequired.AutoSize = true;
             this.labelProductRequired.ForeColor = Color.Red;
@@ -223,64 +222,64 @@ namespace WindowsFormsAnalyse
             this.labelProductRequired.Text = MemoryAccess.DecryptString(4422);
             this.labelInfo1Required.AutoSize = true;
             this.labelInfo1Required.ForeColor = Color.Red;
-            this.labelInfo1Required.Location = new Point(80, 0xb5);
+            this.labelInfo1Required.Location = new Point(80, 181);
             this.labelInfo1Required.Name = MemoryAccess.DecryptString(4428);
             this.labelInfo1Required.Size = new Size(11, 12);
             this.labelInfo1Required.TabIndex = 11;
             this.labelInfo1Required.Text = MemoryAccess.DecryptString(4446);
             this.labelDateRequired.AutoSize = true;
             this.labelDateRequired.ForeColor = Color.Red;
-            this.labelDateRequired.Location = new Point(80, 0x99);
+            this.labelDateRequired.Location = new Point(80, 153);
             this.labelDateRequired.Name = MemoryAccess.DecryptString(4452);
             this.labelDateRequired.Size = new Size(11, 12);
             this.labelDateRequired.TabIndex = 11;
             this.labelDateRequired.Text = MemoryAccess.DecryptString(4470);
             this.comboBoxProduct.FormattingEnabled = true;
-            this.comboBoxProduct.Location = new Point(0x66, 9);
+            this.comboBoxProduct.Location = new Point(102, 9);
             this.comboBoxProduct.Name = MemoryAccess.DecryptString(4476);
             this.comboBoxProduct.Size = new Size(240, 20);
             this.comboBoxProduct.TabIndex = 0;
             this.labelPrice2.AutoSize = true;
             this.labelPrice2.Font = new Font(MemoryAccess.DecryptString(4504), 10f, FontStyle.Regular, GraphicsUnit.Point, 134);
-            this.labelPrice2.Location = new Point(7, 0x41);
+            this.labelPrice2.Location = new Point(7, 65);
             this.labelPrice2.Name = MemoryAccess.DecryptString(4516);
             this.labelPrice2.Size = new Size(68, 20);
             this.labelPrice2.TabIndex = 0;
             this.labelPrice2.Text = MemoryAccess.DecryptString(4534);
             this.numericPrice2.DecimalPlaces = 2;
-            this.numericPrice2.Location = new Point(0x66, 0x41);
-            this.numericPrice2.Maximum = new decimal(new int[] { 0x5f5e0ff, 0, 0, 0 });
+            this.numericPrice2.Location = new Point(102, 65);
+            this.numericPrice2.Maximum = new decimal(new int[] { 99999999, 0, 0, 0 });
             this.numericPrice2.Name = MemoryAccess.DecryptString(4548);
-            this.numericPrice2.Size = new Size(240, 0x15);
+            this.numericPrice2.Size = new Size(240, 21);
             this.numericPrice2.TabIndex = 2;
             this.labelInfo4.AutoSize = true;
             this.labelInfo4.Font = new Font(MemoryAccess.DecryptString(4584), 10f, FontStyle.Regular, GraphicsUnit.Point, 134);
-            this.labelInfo4.Location = new Point(7, 0x105);
+            this.labelInfo4.Location = new Point(7, 261);
             this.labelInfo4.Name = MemoryAccess.DecryptString(4596);
             this.labelInfo4.Size = new Size(68, 20);
             this.labelInfo4.TabIndex = 0;
             this.labelInfo4.Text = MemoryAccess.DecryptString(4614);
             this.textBoxInfo4.Font = new Font(MemoryAccess.DecryptString(4628), 10f, FontStyle.Regular, GraphicsUnit.Point, 134);
-            this.textBoxInfo4.Location = new Point(0x66, 0x103);
+            this.textBoxInfo4.Location = new Point(102, 259);
             this.textBoxInfo4.Name = MemoryAccess.DecryptString(4640);
-            this.textBoxInfo4.Size = new Size(0x1be, 0x19);
+            this.textBoxInfo4.Size = new Size(446, 25);
             this.textBoxInfo4.TabIndex = 9;
             this.labelProductType.AutoSize = true;
             this.labelProductType.Font = new Font(MemoryAccess.DecryptString(4672), 10f, FontStyle.Regular, GraphicsUnit.Point, 134);
-            this.labelProductType.Location = new Point(7, 0x79);
+            this.labelProductType.Location = new Point(7, 121);
             this.labelProductType.Name = MemoryAccess.DecryptString(4684);
             this.labelProductType.Size = new Size(68, 20);
             this.labelProductType.TabIndex = 0;
             this.labelProductType.Text = MemoryAccess.DecryptString(4702);
             this.labelProductTypeRequired.AutoSize = true;
             this.labelProductTypeRequired.ForeColor = Color.Red;
-            this.labelProductTypeRequired.Location = new Point(80, 0x7d);
+            this.labelProductTypeRequired.Location = new Point(80, 125);
             this.labelProductTypeRequired.Name = MemoryAccess.DecryptString(4716);
             this.labelProductTypeRequired.Size = new Size(11, 12);
             this.labelProductTypeRequired.TabIndex = 11;
             this.labelProductTypeRequired.Text = MemoryAccess.DecryptString(4734);
             this.comboBoxProductType.FormattingEnabled = true;
-            this.comboBoxProductType.Location = new Point(0x66, 0x79);
+            this.comboBoxProductType.Location = new Point(102, 121);
             this.comboBoxProductType.Name = MemoryAccess.DecryptString(4740);
             this.comboBoxProductType.Size = new Size(240, 20);
             this.comboBoxProductType.TabIndex = 4;
@@ -288,7 +287,7 @@ namespace WindowsFormsAnalyse
             base.AutoScaleDimensions = new SizeF(6f, 12f);
             base.AutoScaleMode = AutoScaleMode.Font;
             base.CancelButton = this.buttonCancel;
-            base.ClientSize = new Size(0x31a, 0x23c);
+            base.ClientSize = new Size(794, 572);
             base.Controls.Add(this.comboBoxProductType);
             base.Controls.Add(this.comboBoxProduct);
             base.Controls.Add(this.labelDateRequired);
@@ -458,7 +457,7 @@ namespace WindowsFormsAnalyse
             }
             else
             {
-                format = MemoryAccess.DecryptString(0x1700);
+                format = MemoryAccess.DecryptString(5888);
             }
             object[] args = new object[11];
             args[0] = EscapeSql(this.comboBoxProduct.Text);
@@ -495,7 +494,7 @@ namespace WindowsFormsAnalyse
             }
             catch
             {
-                MessageBox.Show(MemoryAccess.DecryptString(6358), MemoryAccess.DecryptString(0x18f8), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(MemoryAccess.DecryptString(6358), MemoryAccess.DecryptString(6392), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
