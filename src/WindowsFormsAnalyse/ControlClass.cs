@@ -57,12 +57,12 @@ namespace WindowsFormsAnalyse
 		}
 		public void LoadAllProductDetail(string stringTypeName)
 		{
-			string text = MemoryAccess.DecryptString(6896);
+			string commandText = MemoryAccess.DecryptString(6896);
 			if (stringTypeName.Trim() != "")
 			{
-				text += string.Format(MemoryAccess.DecryptString(6992), stringTypeName.Replace("'", "''"));
+				commandText += string.Format(MemoryAccess.DecryptString(6992), stringTypeName.Replace("'", "''"));
 			}
-			ModelClass.GetInstance().ResultListTable = SQLiteHelper.ExecuteDataset(text).Tables[0];
+			ModelClass.GetInstance().ResultListTable = SQLiteHelper.ExecuteDataset(commandText).Tables[0];
 		}
 		public void LoadAllProductTypeDetail()
 		{
@@ -97,18 +97,18 @@ namespace WindowsFormsAnalyse
 		}
 		public void ClearAnalyseDetail(string stringTypeName, string stringName)
 		{
-			string text = MemoryAccess.DecryptString(7586);
+			string commandText = MemoryAccess.DecryptString(7586);
 			if (stringTypeName.Trim() != "")
 			{
-				text += string.Format(MemoryAccess.DecryptString(7660), stringTypeName.Replace("'", "''"));
+				commandText += string.Format(MemoryAccess.DecryptString(7660), stringTypeName.Replace("'", "''"));
 			}
 			if (stringName.Trim() != "")
 			{
-				text += string.Format(MemoryAccess.DecryptString(7716), stringName.Replace("'", "''"));
+				commandText += string.Format(MemoryAccess.DecryptString(7716), stringName.Replace("'", "''"));
 			}
 			try
 			{
-				SQLiteHelper.ExecuteNonQuery(text);
+				SQLiteHelper.ExecuteNonQuery(commandText);
 				ModelClass.GetInstance().IsDeleteSuccess = true;
 			}
 			catch
