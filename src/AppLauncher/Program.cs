@@ -9,8 +9,8 @@ namespace AppLauncher
 		[STAThread]
 		private static void Main(string[] args)
 		{
-			Process process;
-			if ((process = SingleInstanceGuard.GetRunningInstance()) == null)
+			Process process = SingleInstanceGuard.GetRunningInstance();
+			if (process == null)
 			{
 				Application.EnableVisualStyles();
 				Application.SetCompatibleTextRenderingDefault(false);
